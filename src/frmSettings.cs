@@ -47,12 +47,15 @@ namespace CodeDatabase
 
         private void btnLocateDB_Click(object sender, EventArgs e)
         {
-            // Cancel leaves the earlier path in place. The label is not updated here.
+            // Cancel leaves the earlier path and label in place.
             if (fleOpen.ShowDialog() == DialogResult.Cancel)
             {
             }
             else
+            {
                 XMLDatabaseLocation = fleOpen.FileName;
+                lblXML.Text = "XML File Name : " + new Scripting.FileSystemObject().GetFileName(fleOpen.FileName);
+            }
         }
 
         private void btnNewXML_Click(object sender, EventArgs e)
