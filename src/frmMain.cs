@@ -72,13 +72,24 @@ namespace CodeDatabase
         }
 
         /// <summary>
+        /// Writes the code box to the shown snippet; does nothing while none is shown.
+        /// </summary>
+        private void SaveShown()
+        {
+            if (ShownID != null && TryXML(delegate { db.XMLwork(ShownID, 'e', io.XMLPath, "", txtCode.Text); }))
+            {
+                txtCode.Modified = false;
+            }
+        }
+
+        /// <summary>
         /// With auto save "1", writes the shown snippet's code when the user has edited it.
         /// </summary>
         private void AutoSaveShown()
         {
-            if ((io.AutoSave == "1") && (ShownID != null) && txtCode.Modified)
+            if ((io.AutoSave == "1") && txtCode.Modified)
             {
-                TryXML(delegate { db.XMLwork(ShownID, 'e', io.XMLPath, "", txtCode.Text); });
+                SaveShown();
             }
         }
 
@@ -129,10 +140,7 @@ namespace CodeDatabase
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (ShownID != null && TryXML(delegate { db.XMLwork(ShownID, 'e', io.XMLPath, "", txtCode.Text); }))
-            {
-                txtCode.Modified = false;
-            }
+            SaveShown();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
