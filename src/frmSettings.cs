@@ -76,9 +76,8 @@ namespace CodeDatabase
             }
             else
             {
-                // A bare file name with no folder, so it resolves against the current working
-                // directory.
-                FullFilePath = txtNewName.Text.Trim() + ".xml";
+                // The typed name in the program's own folder, wherever it was started from.
+                FullFilePath = System.IO.Path.Combine(Application.StartupPath, txtNewName.Text.Trim() + ".xml");
                 lblXML.Text = txtNewName.Text.Trim() + ".xml";
             }
             if (fso.FileExists(FullFilePath))

@@ -4,7 +4,9 @@ using Xunit;
 
 namespace CodeDatabase.Tests
 {
-    // IOFile reads and writes app.ini in the working folder, so each test runs in a folder of its own.
+    // IOFile reads and writes app.ini in the working folder, so each test runs in a folder of its own,
+    // and never beside another class that moves the working folder.
+    [Collection("Working folder")]
     public class IOFileTests : IDisposable
     {
         private readonly string oldFolder = Environment.CurrentDirectory;
