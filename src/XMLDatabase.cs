@@ -156,27 +156,27 @@ namespace CodeDatabase
             ArrayList SubjectList = new ArrayList();
             string CompareSubject;
             // Both sides are upper-cased so the match ignores case.
-            string FindWordLC = FindWord.ToUpper();
+            string FindWordUC = FindWord.ToUpper();
 
             XmlDocument doc = new XmlDocument();
             doc.Load(xmlFilePath);
             XmlNodeList nodeList;
             nodeList = doc.SelectNodes("Codes/NewCode");
-            char blnktch = (char)8;
+            char separator = (char)8;
             foreach (XmlNode node in nodeList)
             {
                 // "*" lists every entry; any other word is a substring match, and an empty word
                 // matches all.
                 if (FindWord == "*")
                 {
-                    SubjectList.Add(node["ID"].InnerText + blnktch + node["DBSubject"].InnerText);
+                    SubjectList.Add(node["ID"].InnerText + separator + node["DBSubject"].InnerText);
                 }
                 else
                 {
                     CompareSubject = node["DBSubject"].InnerText.ToUpper();
-                    if (CompareSubject.IndexOf(FindWordLC) != -1)
+                    if (CompareSubject.IndexOf(FindWordUC) != -1)
                     {
-                        SubjectList.Add(node["ID"].InnerText + blnktch + node["DBSubject"].InnerText);
+                        SubjectList.Add(node["ID"].InnerText + separator + node["DBSubject"].InnerText);
                     }
                 }
             }
