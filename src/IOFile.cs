@@ -57,7 +57,7 @@ namespace CodeDatabase {
                         // Reads at most four lines, stopping early at end of file, where ReadLine
                         // returns null.
                         do {
-                            tmpArr[count] = Convert.ToString(reader.ReadLine());
+                            tmpArr[count] = reader.ReadLine();
                             if(tmpArr[count] == null)
                                 break;
                             
